@@ -23,7 +23,12 @@ public class AdsManager : MonoBehaviour
 
     private void RequestBanner()
     {
+        string adUnitId = "ca-app-pub-0000000000000000/0000000000";
 
+        // Create a banner at the bottom and load it.
+        BannerView bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
+        AdRequest request = new AdRequest.Builder().Build();
+        bannerView.LoadAd(request);
     }
 
     private void RequestInterstitial()
