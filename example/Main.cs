@@ -1,4 +1,4 @@
-// The engine's part: it calls Start as Unity would; Enter quits.
+// Calls Start as Unity would.
 using System;
 using System.Reflection;
 

@@ -6,10 +6,9 @@ namespace UnityEngine
 {
     public class MonoBehaviour
     {
-        // Held, since a timer that nothing holds is collected and stops.
+        // Held, or the timer is collected and stops.
         private Timer timer;
 
-        // A name that is not found calls nothing.
         public void InvokeRepeating(string methodName, float time, float repeatRate) =>
             timer = new Timer(_ => GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(this, null),
                 null, (int)(time * 1000), (int)(repeatRate * 1000));
