@@ -25,7 +25,6 @@ public class AdsManager : MonoBehaviour
     {
         string adUnitId = "ca-app-pub-0000000000000000/0000000000";
 
-        // Create a banner at the bottom and load it.
         BannerView bannerView = new BannerView(adUnitId, AdSize.Banner, AdPosition.Bottom);
         AdRequest request = new AdRequest.Builder().Build();
         bannerView.LoadAd(request);
@@ -36,11 +35,13 @@ public class AdsManager : MonoBehaviour
         string adUnitId = "ca-app-pub-0000000000000000/0000000000";
 
         // Create an interstitial.
+        interstitial?.Destroy();
         interstitial = new InterstitialAd(adUnitId);
-        // Cleared before loading so later timer ticks skip new requests until this ad's close
-        // event sets it again.
+        // Cleared before loading so later timer ticks skip new requests until this ad closes or
+        // fails to load.
         adClosed = false;
         interstitial.OnAdLoaded += HandleOnAdLoaded;
+        interstitial.OnAdFailedToLoad += HandleOnAdClosed;
         interstitial.OnAdClosed += HandleOnAdClosed;
 
         // Load an interstitial ad.

@@ -23,8 +23,10 @@ namespace GoogleMobileAds.Api
     public class InterstitialAd(string adUnitId)
     {
         public event EventHandler OnAdLoaded;
+        public event EventHandler OnAdFailedToLoad;
         public event EventHandler OnAdClosed;
         public void LoadAd(AdRequest request) => OnAdLoaded?.Invoke(this, EventArgs.Empty);
+        public void Destroy() { }
         public void Show()
         {
             Console.WriteLine("Interstitial ad " + adUnitId);
